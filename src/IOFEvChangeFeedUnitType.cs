@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.ExceptionServices;
+
+namespace IOFAPI
+{
+    /// <summary>
+    /// A feed-unit change event. Its summary prints only the name.
+    /// </summary>
+    public class IOFEvChangeFeedUnitType : IOFEventBase
+    {
+        public IOFEvChangeFeedUnitType()
+        {
+        }
+
+        public override void DumpSystemConsole()
+        {
+            string name = this.IOFName;
+            Console.WriteLine("{0,16} Name = {1}", (object)"IOFEvChangeFeedUnitType:", (object)name);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.ExceptionServices;
+
+namespace IOFAPI
+{
+    /// <summary>
+    /// A multi-axis move step. Its summary prints the G-code and the name.
+    /// </summary>
+    public class IOFNciMultiAx : IOFNciBaseMove
+    {
+        public IOFNciMultiAx()
+        {
+        }
+
+        public override void DumpSystemConsole()
+        {
+            string stringOut;
+            string name = this.IOFName;
+            stringOut = $"GCode = {(object)this.GCode},";
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", (object)"IOFNciMultiAx:", (object)stringOut, (object)name);
+        }
+    }
+}
