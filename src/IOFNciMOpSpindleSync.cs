@@ -17,9 +17,7 @@ namespace IOFAPI
             string stringOut;
             string name = this.IOFName;
             stringOut = $"GCode = {(object)this.GCode},";
-            // This label starts with "Db", unlike the class name, so output filters that match on
-            // class names will not find it.
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", (object)"DbIOFNciMOpSpindleSync:", (object)stringOut, (object)name);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", (object)"IOFNciMOpSpindleSync:", (object)stringOut, (object)name);
         }
 
         /// <summary>

@@ -164,8 +164,8 @@ namespace IOFAPI
           IDisposable
         {
             /// <summary>
-            /// This points at native memory. The copy constructor shares the pointer, so both
-            /// wrappers refer to the same native sync point.
+            /// This points at the wrapper's own native copy of the sync point, so a wrapper made by
+            /// the copy constructor does not share it.
             /// </summary>
             private unsafe IOF.DbIOFNciOperation.StrategySyncPoint* m_pSyncPoint;
             private bool m_IsDisposed;
@@ -183,16 +183,18 @@ namespace IOFAPI
             }
 
             /// <summary>
-            /// When disposing is true, only managed cleanup runs. The native cleanup runs only on
-            /// the false path.
+            /// When disposing is true, managed cleanup runs first. The native copy is freed on both
+            /// paths, and only once.
             /// </summary>
             [HandleProcessCorruptedStateExceptions]
             protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
             {
+                if (this.m_IsDisposed)
+                    return;
                 if (disposing)
                     this.DisposeManaged();
-                else
-                    this.DisposeNative();
+                this.DisposeNative();
+                this.m_IsDisposed = true;
             }
 
             public void Dispose()

@@ -12,8 +12,28 @@ namespace IOFAPI
     /// </summary>
     public abstract class IOFNciPlaneBase : IOFNciBase
     {
+        protected int m_WorkOffsetNum;
+        protected string m_Comment;
+        protected Matrix3D m_Matrix;
+        protected double[] m_OriginMoveStates;
+        protected double[] m_ModeOriginMoveStates;
+        protected bool[] m_SetFlags;
+
         public IOFNciPlaneBase()
         {
+        }
+
+        /// <summary>
+        /// Keeps the values a subclass answers its members from; the arrays are read by index.
+        /// </summary>
+        protected IOFNciPlaneBase(int workOffsetNum, string comment, Matrix3D matrix, double[] originMoveStates, double[] modeOriginMoveStates, bool[] setFlags)
+        {
+            this.m_WorkOffsetNum = workOffsetNum;
+            this.m_Comment = comment;
+            this.m_Matrix = matrix;
+            this.m_OriginMoveStates = originMoveStates;
+            this.m_ModeOriginMoveStates = modeOriginMoveStates;
+            this.m_SetFlags = setFlags;
         }
 
         /// <summary>

@@ -1,0 +1,9 @@
+namespace IOFAPI
+{
+    /// <summary>
+    /// The base for events, such as a feed-unit change.
+    /// </summary>
+    public abstract class IOFEventBase : IOFBase
+    {
+    }
+}

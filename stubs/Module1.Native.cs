@@ -1,0 +1,203 @@
+// Stand-in for the native side of Module1: the host's and the C++ runtime's routines that the
+// module calls. Memory comes from the process heap; a vector is three pointers (first element,
+// last element, end of block); a tree node is left, parent and right pointers, then a colour byte
+// and an is-nil byte, then its payload.
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+	internal static unsafe void* @new(ulong _Size)
+	{
+		return Marshal.AllocHGlobal((IntPtr)(long)_Size).ToPointer();
+	}
+
+	/// <summary>
+	/// Blocks of 4096 bytes or more come from the same heap, so delete frees both kinds.
+	/// </summary>
+	internal static unsafe void* dqz(ulong _Bytes)
+	{
+		return @new(_Bytes);
+	}
+
+	internal static unsafe void delete(void* _Block, ulong _Size)
+	{
+		Marshal.FreeHGlobal((IntPtr)_Block);
+	}
+
+	internal static unsafe void doi(std.gj* _It)
+	{
+		NextNode(_It);
+	}
+
+	internal static unsafe void dzx(std.rt* _It)
+	{
+		NextNode(_It);
+	}
+
+	internal static unsafe void ead(std.rx* _It)
+	{
+		NextNode(_It);
+	}
+
+	internal static unsafe void eaj(std.sb* _It)
+	{
+		NextNode(_It);
+	}
+
+	internal static unsafe void ear(std.sh* _It)
+	{
+		NextNode(_It);
+	}
+
+	internal static unsafe void eav(std.sk* _It)
+	{
+		NextNode(_It);
+	}
+
+	/// <summary>
+	/// Moves the iterator to the next node in order. Past the last node it reaches the head node,
+	/// whose is-nil byte is set.
+	/// </summary>
+	private static unsafe void NextNode(void* _It)
+	{
+		byte* node = *(byte**)_It;
+		byte* next = *(byte**)(node + 16);
+		if (next[25] == 0)
+		{
+			// The leftmost node of the right subtree.
+			while ((*(byte**)next)[25] == 0)
+				next = *(byte**)next;
+		}
+		else
+		{
+			// Climb while coming up from a right child.
+			next = *(byte**)(node + 8);
+			while (next[25] == 0 && node == *(byte**)(next + 16))
+			{
+				node = next;
+				next = *(byte**)(node + 8);
+			}
+		}
+		*(byte**)_It = next;
+	}
+
+	/// <summary>
+	/// Appends a copy of _Val. A full block is replaced by one twice its size.
+	/// </summary>
+	internal static unsafe void ehs(std.OpaqueLayout24_88* h, IOF.DbIOFNciOperation.StrategySyncPoint* _Val)
+	{
+		IOF.DbIOFNciOperation.StrategySyncPoint** v = (IOF.DbIOFNciOperation.StrategySyncPoint**)h;
+		if (v[1] == v[2])
+		{
+			long count = v[1] - v[0];
+			long capacity = (count == 0L) ? 1L : count * 2L;
+			IOF.DbIOFNciOperation.StrategySyncPoint* block = (IOF.DbIOFNciOperation.StrategySyncPoint*)Allocate((ulong)(capacity * sizeof(IOF.DbIOFNciOperation.StrategySyncPoint)));
+			for (long i = 0L; i < count; ++i)
+				ikm(block + i, v[0] + i);
+			eix(h);
+			v[0] = block;
+			v[1] = block + count;
+			v[2] = block + capacity;
+		}
+		ikm(v[1], _Val);
+		++v[1];
+	}
+
+	internal static unsafe void dpk(std.OpaqueLayout24_81* h)
+	{
+		dqb(*(ATL.dv**)h, ((ATL.dv**)h)[1], (std.mr*)h);
+		FreeBlock(h);
+	}
+
+	internal static unsafe void dst(std.OpaqueLayout24_90* h)
+	{
+		FreeBlock(h);
+	}
+
+	internal static unsafe void eix(std.OpaqueLayout24_88* h)
+	{
+		ekj(*(IOF.DbIOFNciOperation.StrategySyncPoint**)h, ((IOF.DbIOFNciOperation.StrategySyncPoint**)h)[1], (std.mi*)h);
+		FreeBlock(h);
+	}
+
+	internal static unsafe void ejm(std.OpaqueLayout24_84* h)
+	{
+		FreeBlock(h);
+	}
+
+	/// <summary>
+	/// Frees a vector's block and zeroes its three pointers, leaving an empty vector.
+	/// </summary>
+	private static unsafe void FreeBlock(void* h)
+	{
+		long* v = (long*)h;
+		if (v[0] != 0L)
+		{
+			delete((void*)v[0], (ulong)(v[2] - v[0]));
+		}
+		v[0] = v[1] = v[2] = 0L;
+	}
+
+	internal static unsafe void dqb(ATL.dv* _First, ATL.dv* _Last, std.mr* _Al)
+	{
+		for (ATL.dv* p = _First; p != _Last; ++p)
+			fdd(p);
+	}
+
+	/// <summary>
+	/// A sync point holds plain values, so ending one releases nothing.
+	/// </summary>
+	internal static unsafe void ekj(IOF.DbIOFNciOperation.StrategySyncPoint* _First, IOF.DbIOFNciOperation.StrategySyncPoint* _Last, std.mi* _Al)
+	{
+	}
+
+	internal static unsafe ATL.dv* dqg(ATL.dv* _First, ATL.dv* _Last, ATL.dv* _Dest, std.mr* _Al)
+	{
+		long bytes = (long)_Last - (long)_First;
+		Buffer.MemoryCopy(_First, _Dest, bytes, bytes);
+		return _Dest + (_Last - _First);
+	}
+
+	internal static unsafe void dui(double* _First, double* _Last, double* _Dest, std.oh* _Al)
+	{
+		long bytes = (long)_Last - (long)_First;
+		Buffer.MemoryCopy(_First, _Dest, bytes, bytes);
+	}
+
+	internal static unsafe void fdc(ATL.dv* _Ptr, ATL.dv* h)
+	{
+		*(long*)_Ptr = *(long*)h;
+	}
+
+	internal static unsafe void ikm(IOF.DbIOFNciOperation.StrategySyncPoint* _Ptr, IOF.DbIOFNciOperation.StrategySyncPoint* h)
+	{
+		Buffer.MemoryCopy(h, _Ptr, sizeof(IOF.DbIOFNciOperation.StrategySyncPoint), sizeof(IOF.DbIOFNciOperation.StrategySyncPoint));
+	}
+
+	/// <summary>
+	/// No string data is made without the host's string manager, so a handle releases nothing.
+	/// </summary>
+	internal static unsafe void fdd(ATL.dv* _Ptr)
+	{
+	}
+
+	/// <summary>
+	/// The host's archive: nothing here reads it back, so the bytes are not kept.
+	/// </summary>
+	internal static unsafe void fhh(CncGaf.UtArchive* ar, void* data, uint size)
+	{
+	}
+
+	internal static unsafe void fis(IOF.StreamIteratorBase* h)
+	{
+	}
+
+	/// <summary>
+	/// The host hands out its string manager; without the host there is none.
+	/// </summary>
+	internal static unsafe ATL.IAtlStringMgr* AfxGetStringManager()
+	{
+		return null;
+	}
+}
