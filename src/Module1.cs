@@ -105,7 +105,7 @@ internal partial class Module1
 
 	internal static unsafe std.el* Increment(std.el* h)
 	{
-		doi((std.gj*)h);
+		IncrementNode((std.gj*)h);
 		return h;
 	}
 
@@ -122,7 +122,7 @@ internal partial class Module1
 
 	internal static unsafe std.ek* Increment(std.ek* h)
 	{
-		doi((std.gj*)h);
+		IncrementNode((std.gj*)h);
 		return h;
 	}
 
@@ -212,7 +212,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyRange(std.OpaqueLayout24_81* h, ATL.dv* _First, ATL.dv* _Last)
 	{
-		dqb(_First, _Last, (std.mr*)h);
+		DestroyRange(_First, _Last, (std.mr*)h);
 	}
 
 	/// <summary>
@@ -255,7 +255,7 @@ internal partial class Module1
 
 	internal static unsafe ATL.dv* MoveRange(std.OpaqueLayout24_81* h, ATL.dv* _First, ATL.dv* _Last, ATL.dv* _Dest)
 	{
-		return dqg(_First, _Last, _Dest, (std.mr*)h);
+		return UninitializedMove(_First, _Last, _Dest, (std.mr*)h);
 	}
 
 	/// <summary>
@@ -306,22 +306,22 @@ internal partial class Module1
 
 	internal static unsafe void Destroy(std.mr* _Unnamed_param1, ATL.dv* _Ptr)
 	{
-		fdd(_Ptr);
+		Destruct(_Ptr);
 	}
 
 	/// <summary>
-	/// Runs fdd first, and only frees the 8-byte block when bit 0 of A_0 is set. With the bit clear
-	/// the object is torn down but its storage stays with the caller, as for in-place or array
+	/// Runs Destruct first, and only frees the 8-byte block when bit 0 of flags is set. With the bit
+	/// clear the object is torn down but its storage stays with the caller, as for in-place or array
 	/// elements.
 	/// </summary>
-	internal static unsafe void* DeletingDestructor(ATL.dv* h, uint A_0)
+	internal static unsafe void* DeletingDestructor(ATL.dv* h, uint flags)
 	{
-		fdd(h);
-		if ((A_0 & 1u) != 0u)
+		Destruct(h);
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)h, 8ul);
+			delete(h, 8ul);
 		}
-		return (void*)h;
+		return h;
 	}
 
 	internal static unsafe ATL.dv* Forward(ATL.dv* _Arg)
@@ -331,7 +331,7 @@ internal partial class Module1
 
 	internal static unsafe void Construct(std.mr* _Unnamed_param1, ATL.dv* _Ptr, ATL.dv* h)
 	{
-		fdc(_Ptr, h);
+		CopyConstruct(_Ptr, h);
 	}
 
 	/// <summary>
@@ -353,13 +353,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Small requests go to the plain allocator, 4096 bytes or more go to dqz, and zero bytes
-	/// yields null without calling either, so callers must accept a null block for an empty
+	/// Small requests go to the plain allocator, 4096 bytes or more go to AllocateLarge, and zero
+	/// bytes yields null without calling either, so callers must accept a null block for an empty
 	/// request.
 	/// </summary>
 	internal static unsafe void* Allocate(ulong _Bytes)
 	{
-		return (_Bytes >= 4096ul) ? dqz(_Bytes) : ((_Bytes == 0ul) ? null : @new(_Bytes));
+		return (_Bytes >= 4096ul) ? AllocateLarge(_Bytes) : ((_Bytes == 0ul) ? null : @new(_Bytes));
 	}
 
 	internal static long GetMaxValue()
@@ -413,7 +413,7 @@ internal partial class Module1
 
 	internal static unsafe void Tidy(std.OpaqueLayout24_90* h)
 	{
-		dst(h);
+		FreeVector(h);
 	}
 
 	internal static unsafe double** GetFirst(std.of* h)
@@ -503,7 +503,7 @@ internal partial class Module1
 
 	internal static unsafe void MoveRange(std.OpaqueLayout24_90* h, double* _First, double* _Last, double* _Dest)
 	{
-		dui(_First, _Last, _Dest, (std.oh*)h);
+		UninitializedMove(_First, _Last, _Dest, (std.oh*)h);
 	}
 
 	internal static unsafe ulong MaxSize(std.OpaqueLayout24_90* h)
@@ -532,7 +532,7 @@ internal partial class Module1
 
 	internal static unsafe void MoveRange(std.OpaqueLayout24_90* h, double* _First, double* _Last, double* _Dest, std.ax _Unnamed_param3)
 	{
-		dui(_First, _Last, _Dest, (std.oh*)h);
+		UninitializedMove(_First, _Last, _Dest, (std.oh*)h);
 	}
 
 	internal static unsafe std.oh* GetAllocatorConst(std.oi* h)
@@ -564,12 +564,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Writes exactly 8 bytes from data through fhh, in the machine's in-memory byte order. The
+	/// Writes exactly 8 bytes from data through Write, in the machine's in-memory byte order. The
 	/// reading side must expect the same width and order.
 	/// </summary>
 	internal static unsafe CncGaf.UtArchive* WriteToArchive(CncGaf.UtArchive* ar, double* data)
 	{
-		fhh(ar, (void*)data, 8u);
+		Write(ar, data, 8u);
 		return ar;
 	}
 
@@ -578,7 +578,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe CncGaf.UtArchive* WriteToArchive(CncGaf.UtArchive* ar, long* data)
 	{
-		fhh(ar, (void*)data, 8u);
+		Write(ar, data, 8u);
 		return ar;
 	}
 
@@ -628,17 +628,17 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern as the ATL.dv form: fis always runs, and the 144-byte block is freed only when
-	/// bit 0 of A_0 is set. The size passed to delete must match the allocated object size.
+	/// Same pattern as the ATL.dv form: Destruct always runs, and the 144-byte block is freed only
+	/// when bit 0 of flags is set. The size passed to delete must match the allocated object size.
 	/// </summary>
-	internal static unsafe void* DeletingDestructor(IOF.StreamIteratorBase* h, uint A_0)
+	internal static unsafe void* DeletingDestructor(IOF.StreamIteratorBase* h, uint flags)
 	{
-		fis(h);
-		if ((A_0 & 1u) != 0u)
+		Destruct(h);
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)h, 144ul);
+			delete(h, 144ul);
 		}
-		return (void*)h;
+		return h;
 	}
 
 	internal static unsafe CncGaf.di* AsBase(CncGaf.dh* h)
@@ -676,7 +676,7 @@ internal partial class Module1
 
 	internal static unsafe void Tidy(std.OpaqueLayout24_81* h)
 	{
-		dpk(h);
+		FreeVector(h);
 	}
 
 	internal static unsafe ulong GetClassId(CncGaf.qg* h)
@@ -726,7 +726,7 @@ internal partial class Module1
 
 	internal static unsafe std.qw* Increment(std.qw* h)
 	{
-		dzx((std.rt*)h);
+		IncrementNode((std.rt*)h);
 		return h;
 	}
 
@@ -755,7 +755,7 @@ internal partial class Module1
 
 	internal static unsafe std.qz* Increment(std.qz* h)
 	{
-		ead((std.rx*)h);
+		IncrementNode((std.rx*)h);
 		return h;
 	}
 
@@ -786,7 +786,7 @@ internal partial class Module1
 
 	internal static unsafe std.rc* Increment(std.rc* h)
 	{
-		eaj((std.sb*)h);
+		IncrementNode((std.sb*)h);
 		return h;
 	}
 
@@ -845,7 +845,7 @@ internal partial class Module1
 
 	internal static unsafe std.qq* Increment(std.qq* h)
 	{
-		ear((std.sh*)h);
+		IncrementNode((std.sh*)h);
 		return h;
 	}
 
@@ -886,7 +886,7 @@ internal partial class Module1
 
 	internal static unsafe std.qt* Increment(std.qt* h)
 	{
-		eav((std.sk*)h);
+		IncrementNode((std.sk*)h);
 		return h;
 	}
 
@@ -1245,12 +1245,12 @@ internal partial class Module1
 
 	internal static unsafe void PushBack(std.OpaqueLayout24_88* h, IOF.DbIOFNciOperation.StrategySyncPoint* _Val)
 	{
-		ehs(h, _Val);
+		Append(h, _Val);
 	}
 
 	internal static unsafe void Tidy(std.OpaqueLayout24_88* h)
 	{
-		eix(h);
+		FreeVector(h);
 	}
 
 	internal static unsafe ulong GetClassId(CncGaf.vl* h)
@@ -1292,7 +1292,7 @@ internal partial class Module1
 
 	internal static unsafe void Tidy(std.OpaqueLayout24_84* h)
 	{
-		ejm(h);
+		FreeVector(h);
 	}
 
 	internal static unsafe std.mi* GetAllocator(std.mt* h)
@@ -1326,7 +1326,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyRange(std.OpaqueLayout24_88* h, IOF.DbIOFNciOperation.StrategySyncPoint* _First, IOF.DbIOFNciOperation.StrategySyncPoint* _Last)
 	{
-		ekj(_First, _Last, (std.mi*)h);
+		DestroyRange(_First, _Last, (std.mi*)h);
 	}
 
 	internal static unsafe CncGaf.DbId2** GetFirst(std.gg* h)
@@ -1404,7 +1404,7 @@ internal partial class Module1
 
 	internal static unsafe void Construct(std.mi* _Unnamed_param1, IOF.DbIOFNciOperation.StrategySyncPoint* _Ptr, IOF.DbIOFNciOperation.StrategySyncPoint* h)
 	{
-		ikm(_Ptr, h);
+		CopyConstruct(_Ptr, h);
 	}
 
 	internal static unsafe void DestroyRange(CncGaf.DbId2* _First, CncGaf.DbId2* _Last, std.gr* _Al)

@@ -15,7 +15,7 @@ internal partial class Module1
 	/// <summary>
 	/// Blocks of 4096 bytes or more come from the same heap, so delete frees both kinds.
 	/// </summary>
-	internal static unsafe void* dqz(ulong _Bytes)
+	internal static unsafe void* AllocateLarge(ulong _Bytes)
 	{
 		return @new(_Bytes);
 	}
@@ -25,32 +25,32 @@ internal partial class Module1
 		Marshal.FreeHGlobal((IntPtr)_Block);
 	}
 
-	internal static unsafe void doi(std.gj* _It)
+	internal static unsafe void IncrementNode(std.gj* _It)
 	{
 		NextNode(_It);
 	}
 
-	internal static unsafe void dzx(std.rt* _It)
+	internal static unsafe void IncrementNode(std.rt* _It)
 	{
 		NextNode(_It);
 	}
 
-	internal static unsafe void ead(std.rx* _It)
+	internal static unsafe void IncrementNode(std.rx* _It)
 	{
 		NextNode(_It);
 	}
 
-	internal static unsafe void eaj(std.sb* _It)
+	internal static unsafe void IncrementNode(std.sb* _It)
 	{
 		NextNode(_It);
 	}
 
-	internal static unsafe void ear(std.sh* _It)
+	internal static unsafe void IncrementNode(std.sh* _It)
 	{
 		NextNode(_It);
 	}
 
-	internal static unsafe void eav(std.sk* _It)
+	internal static unsafe void IncrementNode(std.sk* _It)
 	{
 		NextNode(_It);
 	}
@@ -85,7 +85,7 @@ internal partial class Module1
 	/// <summary>
 	/// Appends a copy of _Val. A full block is replaced by one twice its size.
 	/// </summary>
-	internal static unsafe void ehs(std.OpaqueLayout24_88* h, IOF.DbIOFNciOperation.StrategySyncPoint* _Val)
+	internal static unsafe void Append(std.OpaqueLayout24_88* h, IOF.DbIOFNciOperation.StrategySyncPoint* _Val)
 	{
 		IOF.DbIOFNciOperation.StrategySyncPoint** v = (IOF.DbIOFNciOperation.StrategySyncPoint**)h;
 		if (v[1] == v[2])
@@ -94,34 +94,34 @@ internal partial class Module1
 			long capacity = (count == 0L) ? 1L : count * 2L;
 			IOF.DbIOFNciOperation.StrategySyncPoint* block = (IOF.DbIOFNciOperation.StrategySyncPoint*)Allocate((ulong)(capacity * sizeof(IOF.DbIOFNciOperation.StrategySyncPoint)));
 			for (long i = 0L; i < count; ++i)
-				ikm(block + i, v[0] + i);
-			eix(h);
+				CopyConstruct(block + i, v[0] + i);
+			FreeVector(h);
 			v[0] = block;
 			v[1] = block + count;
 			v[2] = block + capacity;
 		}
-		ikm(v[1], _Val);
+		CopyConstruct(v[1], _Val);
 		++v[1];
 	}
 
-	internal static unsafe void dpk(std.OpaqueLayout24_81* h)
+	internal static unsafe void FreeVector(std.OpaqueLayout24_81* h)
 	{
-		dqb(*(ATL.dv**)h, ((ATL.dv**)h)[1], (std.mr*)h);
+		DestroyRange(*(ATL.dv**)h, ((ATL.dv**)h)[1], (std.mr*)h);
 		FreeBlock(h);
 	}
 
-	internal static unsafe void dst(std.OpaqueLayout24_90* h)
+	internal static unsafe void FreeVector(std.OpaqueLayout24_90* h)
 	{
 		FreeBlock(h);
 	}
 
-	internal static unsafe void eix(std.OpaqueLayout24_88* h)
+	internal static unsafe void FreeVector(std.OpaqueLayout24_88* h)
 	{
-		ekj(*(IOF.DbIOFNciOperation.StrategySyncPoint**)h, ((IOF.DbIOFNciOperation.StrategySyncPoint**)h)[1], (std.mi*)h);
+		DestroyRange(*(IOF.DbIOFNciOperation.StrategySyncPoint**)h, ((IOF.DbIOFNciOperation.StrategySyncPoint**)h)[1], (std.mi*)h);
 		FreeBlock(h);
 	}
 
-	internal static unsafe void ejm(std.OpaqueLayout24_84* h)
+	internal static unsafe void FreeVector(std.OpaqueLayout24_84* h)
 	{
 		FreeBlock(h);
 	}
@@ -139,38 +139,38 @@ internal partial class Module1
 		v[0] = v[1] = v[2] = 0L;
 	}
 
-	internal static unsafe void dqb(ATL.dv* _First, ATL.dv* _Last, std.mr* _Al)
+	internal static unsafe void DestroyRange(ATL.dv* _First, ATL.dv* _Last, std.mr* _Al)
 	{
 		for (ATL.dv* p = _First; p != _Last; ++p)
-			fdd(p);
+			Destruct(p);
 	}
 
 	/// <summary>
 	/// A sync point holds plain values, so ending one releases nothing.
 	/// </summary>
-	internal static unsafe void ekj(IOF.DbIOFNciOperation.StrategySyncPoint* _First, IOF.DbIOFNciOperation.StrategySyncPoint* _Last, std.mi* _Al)
+	internal static unsafe void DestroyRange(IOF.DbIOFNciOperation.StrategySyncPoint* _First, IOF.DbIOFNciOperation.StrategySyncPoint* _Last, std.mi* _Al)
 	{
 	}
 
-	internal static unsafe ATL.dv* dqg(ATL.dv* _First, ATL.dv* _Last, ATL.dv* _Dest, std.mr* _Al)
+	internal static unsafe ATL.dv* UninitializedMove(ATL.dv* _First, ATL.dv* _Last, ATL.dv* _Dest, std.mr* _Al)
 	{
 		long bytes = (long)_Last - (long)_First;
 		Buffer.MemoryCopy(_First, _Dest, bytes, bytes);
 		return _Dest + (_Last - _First);
 	}
 
-	internal static unsafe void dui(double* _First, double* _Last, double* _Dest, std.oh* _Al)
+	internal static unsafe void UninitializedMove(double* _First, double* _Last, double* _Dest, std.oh* _Al)
 	{
 		long bytes = (long)_Last - (long)_First;
 		Buffer.MemoryCopy(_First, _Dest, bytes, bytes);
 	}
 
-	internal static unsafe void fdc(ATL.dv* _Ptr, ATL.dv* h)
+	internal static unsafe void CopyConstruct(ATL.dv* _Ptr, ATL.dv* h)
 	{
 		*(long*)_Ptr = *(long*)h;
 	}
 
-	internal static unsafe void ikm(IOF.DbIOFNciOperation.StrategySyncPoint* _Ptr, IOF.DbIOFNciOperation.StrategySyncPoint* h)
+	internal static unsafe void CopyConstruct(IOF.DbIOFNciOperation.StrategySyncPoint* _Ptr, IOF.DbIOFNciOperation.StrategySyncPoint* h)
 	{
 		Buffer.MemoryCopy(h, _Ptr, sizeof(IOF.DbIOFNciOperation.StrategySyncPoint), sizeof(IOF.DbIOFNciOperation.StrategySyncPoint));
 	}
@@ -178,18 +178,18 @@ internal partial class Module1
 	/// <summary>
 	/// No string data is made without the host's string manager, so a handle releases nothing.
 	/// </summary>
-	internal static unsafe void fdd(ATL.dv* _Ptr)
+	internal static unsafe void Destruct(ATL.dv* _Ptr)
 	{
 	}
 
 	/// <summary>
 	/// The host's archive: nothing here reads it back, so the bytes are not kept.
 	/// </summary>
-	internal static unsafe void fhh(CncGaf.UtArchive* ar, void* data, uint size)
+	internal static unsafe void Write(CncGaf.UtArchive* ar, void* data, uint size)
 	{
 	}
 
-	internal static unsafe void fis(IOF.StreamIteratorBase* h)
+	internal static unsafe void Destruct(IOF.StreamIteratorBase* h)
 	{
 	}
 
