@@ -7,11 +7,11 @@ namespace IOFAPI
         /// <summary>
         /// The sync points, as the native vector that Module1 works on.
         /// </summary>
-        private std.OpaqueLayout24_88 m_SyncPoints;
+        private std.SyncPointVector m_SyncPoints;
 
         unsafe ~IOFNciOperation()
         {
-            fixed (std.OpaqueLayout24_88* syncPoints = &this.m_SyncPoints)
+            fixed (std.SyncPointVector* syncPoints = &this.m_SyncPoints)
                 Module1.Tidy(syncPoints);
         }
 
@@ -29,7 +29,7 @@ namespace IOFAPI
         {
             get
             {
-                fixed (std.OpaqueLayout24_88* syncPoints = &this.m_SyncPoints)
+                fixed (std.SyncPointVector* syncPoints = &this.m_SyncPoints)
                 {
                     IOF.DbIOFNciOperation.StrategySyncPoint** bounds = (IOF.DbIOFNciOperation.StrategySyncPoint**)syncPoints;
                     long count = bounds[1] - bounds[0];
@@ -47,7 +47,7 @@ namespace IOFAPI
         {
             IOF.DbIOFNciOperation.StrategySyncPoint syncPoint = default(IOF.DbIOFNciOperation.StrategySyncPoint);
             *(int*)&syncPoint = id;
-            fixed (std.OpaqueLayout24_88* syncPoints = &this.m_SyncPoints)
+            fixed (std.SyncPointVector* syncPoints = &this.m_SyncPoints)
                 Module1.PushBack(syncPoints, &syncPoint);
         }
 

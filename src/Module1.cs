@@ -166,29 +166,29 @@ internal partial class Module1
 		return 20754ul;
 	}
 
-	internal static unsafe std.mr* CopyAllocator(std.mr* h, std.mr* _Al)
+	internal static unsafe std.CStringAllocator* CopyAllocator(std.CStringAllocator* h, std.CStringAllocator* _Al)
 	{
 		return h;
 	}
 
-	internal static unsafe ATL.dv** GetFirst(std.ms* h)
+	internal static unsafe ATL.CString** GetFirst(std.ms* h)
 	{
-		return (ATL.dv**)h;
+		return (ATL.CString**)h;
 	}
 
-	internal static unsafe ATL.dv** GetFirstConst(std.ms* h)
+	internal static unsafe ATL.CString** GetFirstConst(std.ms* h)
 	{
-		return (ATL.dv**)h;
+		return (ATL.CString**)h;
 	}
 
-	internal static unsafe std.mr* GetAllocator(std.ms* h)
+	internal static unsafe std.CStringAllocator* GetAllocator(std.ms* h)
 	{
-		return (std.mr*)h;
+		return (std.CStringAllocator*)h;
 	}
 
-	internal static unsafe std.mr* GetAllocator(std.mv* h)
+	internal static unsafe std.CStringAllocator* GetAllocator(std.mv* h)
 	{
-		return (std.mr*)h;
+		return (std.CStringAllocator*)h;
 	}
 
 	internal static unsafe std.mw* GetData(std.ms* h)
@@ -201,25 +201,25 @@ internal partial class Module1
 		return (std.mw*)h;
 	}
 
-	internal static unsafe std.mr* GetAllocatorConst(std.ms* h)
+	internal static unsafe std.CStringAllocator* GetAllocatorConst(std.ms* h)
 	{
-		return (std.mr*)h;
+		return (std.CStringAllocator*)h;
 	}
 
 	internal static unsafe void Release(std.ms* h)
 	{
 	}
 
-	internal static unsafe void DestroyRange(std.OpaqueLayout24_81* h, ATL.dv* _First, ATL.dv* _Last)
+	internal static unsafe void DestroyRange(std.CStringVector* h, ATL.CString* _First, ATL.CString* _Last)
 	{
-		DestroyRange(_First, _Last, (std.mr*)h);
+		DestroyRange(_First, _Last, (std.CStringAllocator*)h);
 	}
 
 	/// <summary>
 	/// This is the same limit GetByteCount checks, so a count accepted here never saturates the
 	/// byte size.
 	/// </summary>
-	internal static unsafe ulong MaxSize(std.OpaqueLayout24_81* h)
+	internal static unsafe ulong MaxSize(std.CStringVector* h)
 	{
 		return 2305843009213693951ul;
 	}
@@ -228,9 +228,9 @@ internal partial class Module1
 	/// The size passes through GetByteCount, so an oversized count reaches Allocate as
 	/// ulong.MaxValue rather than as a truncated size.
 	/// </summary>
-	internal static unsafe ATL.dv* AllocateElements(std.mr* h, ulong _Count)
+	internal static unsafe ATL.CString* AllocateElements(std.CStringAllocator* h, ulong _Count)
 	{
-		return (ATL.dv*)Allocate(GetByteCount(_Count));
+		return (ATL.CString*)Allocate(GetByteCount(_Count));
 	}
 
 	internal static unsafe std.mw* GetData(std.mv* h)
@@ -243,19 +243,19 @@ internal partial class Module1
 		return (std.mw*)h;
 	}
 
-	internal static unsafe std.mr* GetAllocatorConst(std.mv* h)
+	internal static unsafe std.CStringAllocator* GetAllocatorConst(std.mv* h)
 	{
-		return (std.mr*)h;
+		return (std.CStringAllocator*)h;
 	}
 
-	internal static unsafe ulong MaxSize(std.mr* A_0)
+	internal static unsafe ulong MaxSize(std.CStringAllocator* A_0)
 	{
 		return 2305843009213693951ul;
 	}
 
-	internal static unsafe ATL.dv* MoveRange(std.OpaqueLayout24_81* h, ATL.dv* _First, ATL.dv* _Last, ATL.dv* _Dest)
+	internal static unsafe ATL.CString* MoveRange(std.CStringVector* h, ATL.CString* _First, ATL.CString* _Last, ATL.CString* _Dest)
 	{
-		return UninitializedMove(_First, _Last, _Dest, (std.mr*)h);
+		return UninitializedMove(_First, _Last, _Dest, (std.CStringAllocator*)h);
 	}
 
 	/// <summary>
@@ -270,12 +270,12 @@ internal partial class Module1
 		return (_Count <= 2305843009213693951ul) ? (_Count * 8ul) : ulong.MaxValue;
 	}
 
-	internal static unsafe ATL.dv* ToAddress(ATL.dv* _Ptr)
+	internal static unsafe ATL.CString* ToAddress(ATL.CString* _Ptr)
 	{
 		return _Ptr;
 	}
 
-	internal static unsafe std.mr* Forward(std.mr* _Arg)
+	internal static unsafe std.CStringAllocator* Forward(std.CStringAllocator* _Arg)
 	{
 		return _Arg;
 	}
@@ -284,37 +284,37 @@ internal partial class Module1
 	/// Subtracts the two pointer values and shifts right by 3 to divide by the 8-byte element size.
 	/// Example: addresses 64 bytes apart give 8. The result is negative if _Last precedes _First.
 	/// </summary>
-	internal static unsafe long Distance(ATL.dv** _First, ATL.dv** _Last)
+	internal static unsafe long Distance(ATL.CString** _First, ATL.CString** _Last)
 	{
 		return *(long*)_Last - *(long*)_First >> 3;
 	}
 
-	internal static unsafe ATL.dv* SeekWrapped(ATL.dv* _Src, long _Unnamed_param1)
+	internal static unsafe ATL.CString* SeekWrapped(ATL.CString* _Src, long _Unnamed_param1)
 	{
 		return _Src;
 	}
 
-	internal static unsafe ATL.dv* Unfancy(ATL.dv* _Ptr)
+	internal static unsafe ATL.CString* Unfancy(ATL.CString* _Ptr)
 	{
 		return _Ptr;
 	}
 
-	internal static unsafe void SeekIterator(ATL.dv** _It, ATL.dv* _UIt)
+	internal static unsafe void SeekIterator(ATL.CString** _It, ATL.CString* _UIt)
 	{
 		*(long*)_It = (long)_UIt;
 	}
 
-	internal static unsafe void Destroy(std.mr* _Unnamed_param1, ATL.dv* _Ptr)
+	internal static unsafe void Destroy(std.CStringAllocator* _Unnamed_param1, ATL.CString* _Ptr)
 	{
 		Destruct(_Ptr);
 	}
 
 	/// <summary>
-	/// Runs Destruct first, and only frees the 8-byte block when bit 0 of flags is set. With the bit
-	/// clear the object is torn down but its storage stays with the caller, as for in-place or array
-	/// elements.
+	/// Runs Destruct first, and only frees the 8-byte block when bit 0 of flags is set. With the
+	/// bit clear the object is torn down but its storage stays with the caller, as for in-place or
+	/// array elements.
 	/// </summary>
-	internal static unsafe void* DeletingDestructor(ATL.dv* h, uint flags)
+	internal static unsafe void* DeletingDestructor(ATL.CString* h, uint flags)
 	{
 		Destruct(h);
 		if ((flags & 1u) != 0u)
@@ -324,12 +324,12 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static unsafe ATL.dv* Forward(ATL.dv* _Arg)
+	internal static unsafe ATL.CString* Forward(ATL.CString* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void Construct(std.mr* _Unnamed_param1, ATL.dv* _Ptr, ATL.dv* h)
+	internal static unsafe void Construct(std.CStringAllocator* _Unnamed_param1, ATL.CString* _Ptr, ATL.CString* h)
 	{
 		CopyConstruct(_Ptr, h);
 	}
@@ -406,12 +406,12 @@ internal partial class Module1
 	/// Reads the first-element pointer from the start of the vector and adds _Pos times 8. There is
 	/// no bounds check, so _Pos must be below the current size.
 	/// </summary>
-	internal static unsafe double* ElementAt(std.OpaqueLayout24_90* h, ulong _Pos)
+	internal static unsafe double* ElementAt(std.DoubleVector* h, ulong _Pos)
 	{
 		return (double*)((long)(_Pos * 8ul) + *(long*)h);
 	}
 
-	internal static unsafe void Tidy(std.OpaqueLayout24_90* h)
+	internal static unsafe void Tidy(std.DoubleVector* h)
 	{
 		FreeVector(h);
 	}
@@ -436,16 +436,16 @@ internal partial class Module1
 		return (std.og*)h;
 	}
 
-	internal static unsafe std.oh* GetAllocator(std.of* h)
+	internal static unsafe std.DoubleAllocator* GetAllocator(std.of* h)
 	{
-		return (std.oh*)h;
+		return (std.DoubleAllocator*)h;
 	}
 
 	internal static unsafe void Release(std.of* h)
 	{
 	}
 
-	internal static unsafe void OrphanRange(std.OpaqueLayout24_90* h, double* _First, double* _Last)
+	internal static unsafe void OrphanRange(std.DoubleVector* h, double* _First, double* _Last)
 	{
 	}
 
@@ -459,21 +459,21 @@ internal partial class Module1
 		return (std.og*)h;
 	}
 
-	internal static unsafe std.oh* GetAllocator(std.oi* h)
+	internal static unsafe std.DoubleAllocator* GetAllocator(std.oi* h)
 	{
-		return (std.oh*)h;
+		return (std.DoubleAllocator*)h;
 	}
 
-	internal static unsafe void DestroyRange(double* _First, double* _Last, std.oh* _Al)
+	internal static unsafe void DestroyRange(double* _First, double* _Last, std.DoubleAllocator* _Al)
 	{
 	}
 
-	internal static unsafe std.oh* Forward(std.oh* h)
+	internal static unsafe std.DoubleAllocator* Forward(std.DoubleAllocator* h)
 	{
 		return h;
 	}
 
-	internal static unsafe double* Data(std.OpaqueLayout24_90* h)
+	internal static unsafe double* Data(std.DoubleVector* h)
 	{
 		return (double*)(*(long*)h);
 	}
@@ -482,13 +482,13 @@ internal partial class Module1
 	/// The guard records which vector it covers. Its cleanup elsewhere acts on this stored pointer,
 	/// so the vector must outlive the guard.
 	/// </summary>
-	internal static unsafe std.Support.OpaqueLayout8_93* InitGuard(std.Support.OpaqueLayout8_93* h, std.OpaqueLayout24_90* _This)
+	internal static unsafe std.Support.DoubleVectorGuard* InitGuard(std.Support.DoubleVectorGuard* h, std.DoubleVector* _This)
 	{
 		*(long*)h = (long)_This;
 		return h;
 	}
 
-	internal static unsafe void DestroyRange(double* A_0, double* A_1, std.oh* A_2, std.ax A_3)
+	internal static unsafe void DestroyRange(double* A_0, double* A_1, std.DoubleAllocator* A_2, std.ax A_3)
 	{
 	}
 
@@ -497,51 +497,51 @@ internal partial class Module1
 		return _Ptr;
 	}
 
-	internal static unsafe void DestroyRange(std.OpaqueLayout24_90* h, double* A_0, double* A_1)
+	internal static unsafe void DestroyRange(std.DoubleVector* h, double* A_0, double* A_1)
 	{
 	}
 
-	internal static unsafe void MoveRange(std.OpaqueLayout24_90* h, double* _First, double* _Last, double* _Dest)
+	internal static unsafe void MoveRange(std.DoubleVector* h, double* _First, double* _Last, double* _Dest)
 	{
-		UninitializedMove(_First, _Last, _Dest, (std.oh*)h);
+		UninitializedMove(_First, _Last, _Dest, (std.DoubleAllocator*)h);
 	}
 
-	internal static unsafe ulong MaxSize(std.OpaqueLayout24_90* h)
+	internal static unsafe ulong MaxSize(std.DoubleVector* h)
 	{
 		return 2305843009213693951ul;
 	}
 
 	/// <summary>
-	/// As with the ATL.dv version, a count over MaxSize turns into ulong.MaxValue bytes before
-	/// allocation.
+	/// As with the ATL.CString version, a count over MaxSize turns into ulong.MaxValue bytes
+	/// before allocation.
 	/// </summary>
-	internal static unsafe double* AllocateElements(std.oh* h, ulong _Count)
+	internal static unsafe double* AllocateElements(std.DoubleAllocator* h, ulong _Count)
 	{
 		return (double*)Allocate(GetByteCount(_Count));
 	}
 
-	internal static unsafe ulong MaxSize(std.oh* A_0)
+	internal static unsafe ulong MaxSize(std.DoubleAllocator* A_0)
 	{
 		return 2305843009213693951ul;
 	}
 
-	internal static unsafe std.oh* GetAllocatorConst(std.of* h)
+	internal static unsafe std.DoubleAllocator* GetAllocatorConst(std.of* h)
 	{
-		return (std.oh*)h;
+		return (std.DoubleAllocator*)h;
 	}
 
-	internal static unsafe void MoveRange(std.OpaqueLayout24_90* h, double* _First, double* _Last, double* _Dest, std.ax _Unnamed_param3)
+	internal static unsafe void MoveRange(std.DoubleVector* h, double* _First, double* _Last, double* _Dest, std.ax _Unnamed_param3)
 	{
-		UninitializedMove(_First, _Last, _Dest, (std.oh*)h);
+		UninitializedMove(_First, _Last, _Dest, (std.DoubleAllocator*)h);
 	}
 
-	internal static unsafe std.oh* GetAllocatorConst(std.oi* h)
+	internal static unsafe std.DoubleAllocator* GetAllocatorConst(std.oi* h)
 	{
-		return (std.oh*)h;
+		return (std.DoubleAllocator*)h;
 	}
 
 	/// <summary>
-	/// Same element count as the ATL.dv version, because a double is also 8 bytes.
+	/// Same element count as the ATL.CString version, because a double is also 8 bytes.
 	/// </summary>
 	internal static unsafe long Distance(double** _First, double** _Last)
 	{
@@ -628,8 +628,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same pattern as the ATL.dv form: Destruct always runs, and the 144-byte block is freed only
-	/// when bit 0 of flags is set. The size passed to delete must match the allocated object size.
+	/// Same pattern as the ATL.CString form: Destruct always runs, and the 144-byte block is freed
+	/// only when bit 0 of flags is set. The size passed to delete must match the allocated object
+	/// size.
 	/// </summary>
 	internal static unsafe void* DeletingDestructor(IOF.StreamIteratorBase* h, uint flags)
 	{
@@ -669,12 +670,12 @@ internal partial class Module1
 	/// Same 8-byte stride as the double vector. Position 2 is 16 bytes past the start, and there is
 	/// no bounds check here either.
 	/// </summary>
-	internal static unsafe ATL.dv* ElementAt(std.OpaqueLayout24_81* h, ulong _Pos)
+	internal static unsafe ATL.CString* ElementAt(std.CStringVector* h, ulong _Pos)
 	{
-		return (ATL.dv*)((long)(_Pos * 8ul) + *(long*)h);
+		return (ATL.CString*)((long)(_Pos * 8ul) + *(long*)h);
 	}
 
-	internal static unsafe void Tidy(std.OpaqueLayout24_81* h)
+	internal static unsafe void Tidy(std.CStringVector* h)
 	{
 		FreeVector(h);
 	}
@@ -1238,17 +1239,17 @@ internal partial class Module1
 	/// Elements are 48 bytes wide. Example: position 3 lies 144 bytes past the first element
 	/// pointer stored at the start of the vector.
 	/// </summary>
-	internal static unsafe IOF.DbIOFNciOperation.StrategySyncPoint* ElementAt(std.OpaqueLayout24_88* h, ulong _Pos)
+	internal static unsafe IOF.DbIOFNciOperation.StrategySyncPoint* ElementAt(std.SyncPointVector* h, ulong _Pos)
 	{
 		return (IOF.DbIOFNciOperation.StrategySyncPoint*)((long)(_Pos * 48ul) + *(long*)h);
 	}
 
-	internal static unsafe void PushBack(std.OpaqueLayout24_88* h, IOF.DbIOFNciOperation.StrategySyncPoint* _Val)
+	internal static unsafe void PushBack(std.SyncPointVector* h, IOF.DbIOFNciOperation.StrategySyncPoint* _Val)
 	{
 		Append(h, _Val);
 	}
 
-	internal static unsafe void Tidy(std.OpaqueLayout24_88* h)
+	internal static unsafe void Tidy(std.SyncPointVector* h)
 	{
 		FreeVector(h);
 	}
@@ -1268,41 +1269,41 @@ internal partial class Module1
 		return (IOF.DbIOFNciOperation.StrategySyncPoint**)h;
 	}
 
-	internal static unsafe std.mi* GetAllocator(std.mh* h)
+	internal static unsafe std.SyncPointAllocator* GetAllocator(std.mh* h)
 	{
-		return (std.mi*)h;
+		return (std.SyncPointAllocator*)h;
 	}
 
-	internal static unsafe std.mi* GetAllocatorConst(std.mh* h)
+	internal static unsafe std.SyncPointAllocator* GetAllocatorConst(std.mh* h)
 	{
-		return (std.mi*)h;
+		return (std.SyncPointAllocator*)h;
 	}
 
-	internal static unsafe void OrphanRange(std.OpaqueLayout24_88* h, IOF.DbIOFNciOperation.StrategySyncPoint* A_0, IOF.DbIOFNciOperation.StrategySyncPoint* A_1)
+	internal static unsafe void OrphanRange(std.SyncPointVector* h, IOF.DbIOFNciOperation.StrategySyncPoint* A_0, IOF.DbIOFNciOperation.StrategySyncPoint* A_1)
 	{
 	}
 
 	/// <summary>
 	/// Record identifiers are stored as 8-byte values, so the stride is 8 bytes.
 	/// </summary>
-	internal static unsafe CncGaf.DbId2* ElementAt(std.OpaqueLayout24_84* h, ulong _Pos)
+	internal static unsafe CncGaf.DbId2* ElementAt(std.DbId2Vector* h, ulong _Pos)
 	{
 		return (CncGaf.DbId2*)((long)(_Pos * 8ul) + *(long*)h);
 	}
 
-	internal static unsafe void Tidy(std.OpaqueLayout24_84* h)
+	internal static unsafe void Tidy(std.DbId2Vector* h)
 	{
 		FreeVector(h);
 	}
 
-	internal static unsafe std.mi* GetAllocator(std.mt* h)
+	internal static unsafe std.SyncPointAllocator* GetAllocator(std.mt* h)
 	{
-		return (std.mi*)h;
+		return (std.SyncPointAllocator*)h;
 	}
 
-	internal static unsafe std.mi* GetAllocatorConst(std.mt* h)
+	internal static unsafe std.SyncPointAllocator* GetAllocatorConst(std.mt* h)
 	{
-		return (std.mi*)h;
+		return (std.SyncPointAllocator*)h;
 	}
 
 	internal static unsafe IOF.DbIOFNciOperation.StrategySyncPoint** GetFirstConst(std.mh* h)
@@ -1324,9 +1325,9 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void DestroyRange(std.OpaqueLayout24_88* h, IOF.DbIOFNciOperation.StrategySyncPoint* _First, IOF.DbIOFNciOperation.StrategySyncPoint* _Last)
+	internal static unsafe void DestroyRange(std.SyncPointVector* h, IOF.DbIOFNciOperation.StrategySyncPoint* _First, IOF.DbIOFNciOperation.StrategySyncPoint* _Last)
 	{
-		DestroyRange(_First, _Last, (std.mi*)h);
+		DestroyRange(_First, _Last, (std.SyncPointAllocator*)h);
 	}
 
 	internal static unsafe CncGaf.DbId2** GetFirst(std.gg* h)
@@ -1359,16 +1360,16 @@ internal partial class Module1
 		return (std.gq*)h;
 	}
 
-	internal static unsafe std.gr* GetAllocator(std.gg* h)
+	internal static unsafe std.DbId2Allocator* GetAllocator(std.gg* h)
 	{
-		return (std.gr*)h;
+		return (std.DbId2Allocator*)h;
 	}
 
 	internal static unsafe void Release(std.gg* h)
 	{
 	}
 
-	internal static unsafe void OrphanRange(std.OpaqueLayout24_84* h, CncGaf.DbId2* _First, CncGaf.DbId2* _Last)
+	internal static unsafe void OrphanRange(std.DbId2Vector* h, CncGaf.DbId2* _First, CncGaf.DbId2* _Last)
 	{
 	}
 
@@ -1382,9 +1383,9 @@ internal partial class Module1
 		return (std.gq*)h;
 	}
 
-	internal static unsafe std.gr* GetAllocator(std.gw* h)
+	internal static unsafe std.DbId2Allocator* GetAllocator(std.gw* h)
 	{
-		return (std.gr*)h;
+		return (std.DbId2Allocator*)h;
 	}
 
 	internal static unsafe IOF.DbIOFNciOperation.StrategySyncPoint* Forward(IOF.DbIOFNciOperation.StrategySyncPoint* _Arg)
@@ -1402,12 +1403,12 @@ internal partial class Module1
 		return _Ptr;
 	}
 
-	internal static unsafe void Construct(std.mi* _Unnamed_param1, IOF.DbIOFNciOperation.StrategySyncPoint* _Ptr, IOF.DbIOFNciOperation.StrategySyncPoint* h)
+	internal static unsafe void Construct(std.SyncPointAllocator* _Unnamed_param1, IOF.DbIOFNciOperation.StrategySyncPoint* _Ptr, IOF.DbIOFNciOperation.StrategySyncPoint* h)
 	{
 		CopyConstruct(_Ptr, h);
 	}
 
-	internal static unsafe void DestroyRange(CncGaf.DbId2* _First, CncGaf.DbId2* _Last, std.gr* _Al)
+	internal static unsafe void DestroyRange(CncGaf.DbId2* _First, CncGaf.DbId2* _Last, std.DbId2Allocator* _Al)
 	{
 	}
 }

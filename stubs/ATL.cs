@@ -1,9 +1,9 @@
-// Stand-in for the host's string types: dv is the 8-byte string handle, IAtlStringMgr the string
-// manager that the host hands out.
+// Stand-in for the host's string types: CString is the 8-byte string handle, IAtlStringMgr the
+// string manager that the host hands out.
 using System.Runtime.InteropServices;
 
 namespace ATL
 {
 	internal struct IAtlStringMgr { }
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct dv { }
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct CString { }
 }

@@ -85,7 +85,7 @@ internal partial class Module1
 	/// <summary>
 	/// Appends a copy of _Val. A full block is replaced by one twice its size.
 	/// </summary>
-	internal static unsafe void Append(std.OpaqueLayout24_88* h, IOF.DbIOFNciOperation.StrategySyncPoint* _Val)
+	internal static unsafe void Append(std.SyncPointVector* h, IOF.DbIOFNciOperation.StrategySyncPoint* _Val)
 	{
 		IOF.DbIOFNciOperation.StrategySyncPoint** v = (IOF.DbIOFNciOperation.StrategySyncPoint**)h;
 		if (v[1] == v[2])
@@ -104,24 +104,24 @@ internal partial class Module1
 		++v[1];
 	}
 
-	internal static unsafe void FreeVector(std.OpaqueLayout24_81* h)
+	internal static unsafe void FreeVector(std.CStringVector* h)
 	{
-		DestroyRange(*(ATL.dv**)h, ((ATL.dv**)h)[1], (std.mr*)h);
+		DestroyRange(*(ATL.CString**)h, ((ATL.CString**)h)[1], (std.CStringAllocator*)h);
 		FreeBlock(h);
 	}
 
-	internal static unsafe void FreeVector(std.OpaqueLayout24_90* h)
+	internal static unsafe void FreeVector(std.DoubleVector* h)
 	{
 		FreeBlock(h);
 	}
 
-	internal static unsafe void FreeVector(std.OpaqueLayout24_88* h)
+	internal static unsafe void FreeVector(std.SyncPointVector* h)
 	{
-		DestroyRange(*(IOF.DbIOFNciOperation.StrategySyncPoint**)h, ((IOF.DbIOFNciOperation.StrategySyncPoint**)h)[1], (std.mi*)h);
+		DestroyRange(*(IOF.DbIOFNciOperation.StrategySyncPoint**)h, ((IOF.DbIOFNciOperation.StrategySyncPoint**)h)[1], (std.SyncPointAllocator*)h);
 		FreeBlock(h);
 	}
 
-	internal static unsafe void FreeVector(std.OpaqueLayout24_84* h)
+	internal static unsafe void FreeVector(std.DbId2Vector* h)
 	{
 		FreeBlock(h);
 	}
@@ -139,33 +139,33 @@ internal partial class Module1
 		v[0] = v[1] = v[2] = 0L;
 	}
 
-	internal static unsafe void DestroyRange(ATL.dv* _First, ATL.dv* _Last, std.mr* _Al)
+	internal static unsafe void DestroyRange(ATL.CString* _First, ATL.CString* _Last, std.CStringAllocator* _Al)
 	{
-		for (ATL.dv* p = _First; p != _Last; ++p)
+		for (ATL.CString* p = _First; p != _Last; ++p)
 			Destruct(p);
 	}
 
 	/// <summary>
 	/// A sync point holds plain values, so ending one releases nothing.
 	/// </summary>
-	internal static unsafe void DestroyRange(IOF.DbIOFNciOperation.StrategySyncPoint* _First, IOF.DbIOFNciOperation.StrategySyncPoint* _Last, std.mi* _Al)
+	internal static unsafe void DestroyRange(IOF.DbIOFNciOperation.StrategySyncPoint* _First, IOF.DbIOFNciOperation.StrategySyncPoint* _Last, std.SyncPointAllocator* _Al)
 	{
 	}
 
-	internal static unsafe ATL.dv* UninitializedMove(ATL.dv* _First, ATL.dv* _Last, ATL.dv* _Dest, std.mr* _Al)
+	internal static unsafe ATL.CString* UninitializedMove(ATL.CString* _First, ATL.CString* _Last, ATL.CString* _Dest, std.CStringAllocator* _Al)
 	{
 		long bytes = (long)_Last - (long)_First;
 		Buffer.MemoryCopy(_First, _Dest, bytes, bytes);
 		return _Dest + (_Last - _First);
 	}
 
-	internal static unsafe void UninitializedMove(double* _First, double* _Last, double* _Dest, std.oh* _Al)
+	internal static unsafe void UninitializedMove(double* _First, double* _Last, double* _Dest, std.DoubleAllocator* _Al)
 	{
 		long bytes = (long)_Last - (long)_First;
 		Buffer.MemoryCopy(_First, _Dest, bytes, bytes);
 	}
 
-	internal static unsafe void CopyConstruct(ATL.dv* _Ptr, ATL.dv* h)
+	internal static unsafe void CopyConstruct(ATL.CString* _Ptr, ATL.CString* h)
 	{
 		*(long*)_Ptr = *(long*)h;
 	}
@@ -178,7 +178,7 @@ internal partial class Module1
 	/// <summary>
 	/// No string data is made without the host's string manager, so a handle releases nothing.
 	/// </summary>
-	internal static unsafe void Destruct(ATL.dv* _Ptr)
+	internal static unsafe void Destruct(ATL.CString* _Ptr)
 	{
 	}
 

@@ -1,15 +1,19 @@
 // Stand-in for the C++ runtime's container, iterator and allocator types that Module1 names.
-// They are opaque; OpaqueLayoutN_M is N bytes wide.
+// They are opaque; a vector is 24 bytes, and OpaqueLayoutN_M is N bytes wide.
 using System.Runtime.InteropServices;
 
 namespace std
 {
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct CStringVector { }
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct DbId2Vector { }
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct DoubleVector { }
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct SyncPointVector { }
+	internal struct CStringAllocator { }
+	internal struct DbId2Allocator { }
+	internal struct DoubleAllocator { }
+	internal struct SyncPointAllocator { }
 	[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct OpaqueLayout16_13 { }
 	[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct OpaqueLayout16_14 { }
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct OpaqueLayout24_81 { }
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct OpaqueLayout24_84 { }
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct OpaqueLayout24_88 { }
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct OpaqueLayout24_90 { }
 	[StructLayout(LayoutKind.Sequential, Size = 32)] internal struct OpaqueLayout32_16 { }
 	[StructLayout(LayoutKind.Sequential, Size = 32)] internal struct OpaqueLayout32_17 { }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueLayout8_18 { }
@@ -23,11 +27,8 @@ namespace std
 	internal struct gg { }
 	internal struct gj { }
 	internal struct gq { }
-	internal struct gr { }
 	internal struct gw { }
 	internal struct mh { }
-	internal struct mi { }
-	internal struct mr { }
 	internal struct ms { }
 	internal struct mt { }
 	internal struct mu { }
@@ -35,7 +36,6 @@ namespace std
 	internal struct mw { }
 	internal struct of { }
 	internal struct og { }
-	internal struct oh { }
 	internal struct oi { }
 	internal struct qq { }
 	internal struct qs { }
@@ -80,6 +80,6 @@ namespace std
 
 	namespace Support
 	{
-		[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct OpaqueLayout8_93 { }
+		[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct DoubleVectorGuard { }
 	}
 }
