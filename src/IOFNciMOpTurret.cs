@@ -43,15 +43,15 @@ namespace IOFAPI
             double posOut = 0.0;
             AxisType axisTypeOut = AxisType.AXIS_TYPE_X;
             AxisMotionType motionTypeOut = AxisMotionType.AXISMOTION_TYPE_MOTION_DISABLED;
-            bool isUsingLinear = false;
+            bool isUsingRotary = false;
             for (int index = 0; index < this.MotionSize; ++index)
             {
                 // An entry counts only on a successful lookup of an enabled A, B or C axis.
-                isUsingLinear = this.GetMotionInfo(index, ref axisTypeOut, ref motionTypeOut, ref posOut) && motionTypeOut != AxisMotionType.AXISMOTION_TYPE_MOTION_DISABLED && (axisTypeOut == AxisType.AXIS_TYPE_A || axisTypeOut == AxisType.AXIS_TYPE_B || axisTypeOut == AxisType.AXIS_TYPE_C);
-                if (isUsingLinear)
+                isUsingRotary = this.GetMotionInfo(index, ref axisTypeOut, ref motionTypeOut, ref posOut) && motionTypeOut != AxisMotionType.AXISMOTION_TYPE_MOTION_DISABLED && (axisTypeOut == AxisType.AXIS_TYPE_A || axisTypeOut == AxisType.AXIS_TYPE_B || axisTypeOut == AxisType.AXIS_TYPE_C);
+                if (isUsingRotary)
                     break;
             }
-            return isUsingLinear;
+            return isUsingRotary;
         }
 
         public override void DumpSystemConsole()
