@@ -21,8 +21,7 @@ namespace IOFAPI
 
         public override void DumpSystemConsole()
         {
-            string name = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", (object)"IOFCannedGroove:", (object)name);
+            Console.WriteLine("{0,16} Name = {1}", "IOFCannedGroove:", this.IOFName);
         }
 
         /// <summary>

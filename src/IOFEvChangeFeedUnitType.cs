@@ -14,8 +14,7 @@ namespace IOFAPI
 
         public override void DumpSystemConsole()
         {
-            string name = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", (object)"IOFEvChangeFeedUnitType:", (object)name);
+            Console.WriteLine("{0,16} Name = {1}", "IOFEvChangeFeedUnitType:", this.IOFName);
         }
     }
 }

@@ -31,8 +31,7 @@ namespace IOFAPI
 
         public override void DumpSystemConsole()
         {
-            string name = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", (object)"IOFList:", (object)name);
+            Console.WriteLine("{0,16} Name = {1}", "IOFList:", this.IOFName);
         }
 
         /// <summary>

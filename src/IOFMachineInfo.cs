@@ -14,8 +14,7 @@ namespace IOFAPI
 
         public override void DumpSystemConsole()
         {
-            string name = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", (object)"IOFMachineInfo:", (object)name);
+            Console.WriteLine("{0,16} Name = {1}", "IOFMachineInfo:", this.IOFName);
         }
 
         /// <summary>

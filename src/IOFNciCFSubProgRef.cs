@@ -14,10 +14,7 @@ namespace IOFAPI
 
         public override void DumpSystemConsole()
         {
-            string stringOut;
-            string name = this.IOFName;
-            stringOut = $"GCode = {(object)this.GCode},";
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", (object)"IOFNciCFSubProgRef:", (object)stringOut, (object)name);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciCFSubProgRef:", $"GCode = {this.GCode},", this.IOFName);
         }
     }
 }

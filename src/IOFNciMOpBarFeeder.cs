@@ -19,10 +19,7 @@ namespace IOFAPI
         /// </summary>
         public override void DumpSystemConsole()
         {
-            string stringOut;
-            string name = this.IOFName;
-            stringOut = $"GCode = {(object)this.GCode},";
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", (object)"IOFNciMOpBarFeeder:", (object)stringOut, (object)name);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpBarFeeder:", $"GCode = {this.GCode},", this.IOFName);
         }
     }
 }

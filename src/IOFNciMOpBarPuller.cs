@@ -18,10 +18,7 @@ namespace IOFAPI
         /// </summary>
         public override void DumpSystemConsole()
         {
-            string stringOut;
-            string name = this.IOFName;
-            stringOut = $"GCode = {(object)this.GCode},";
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", (object)"IOFNciMOpBarPuller:", (object)stringOut, (object)name);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFNciMOpBarPuller:", $"GCode = {this.GCode},", this.IOFName);
         }
     }
 }

@@ -21,8 +21,7 @@ namespace IOFAPI
         /// </summary>
         public override void DumpSystemConsole()
         {
-            string name = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", (object)"IOFNciOperation:", (object)name);
+            Console.WriteLine("{0,16} Name = {1}", "IOFNciOperation:", this.IOFName);
         }
 
         /// <summary>
@@ -154,10 +153,10 @@ namespace IOFAPI
             CONFIG_STREAM = 2,
             CONFIG_OPERATION = 4,
             CONFIG_TOOLCHANGE = 8,
-            CONFIG_APPROACH = 16, // 0x00000010
-            CONFIG_MOTION = 32, // 0x00000020
-            CONFIG_RETRACT = 64, // 0x00000040
-            CONFIG_SYNCPOINT = 128, // 0x00000080
+            CONFIG_APPROACH = 16,
+            CONFIG_MOTION = 32,
+            CONFIG_RETRACT = 64,
+            CONFIG_SYNCPOINT = 128,
         }
 
         public partial class StrategySyncPoint :
@@ -202,7 +201,7 @@ namespace IOFAPI
                 this.Dispose(true);
                 // Suppressing finalization means a later finalizer will not run Dispose(false)
                 // again.
-                GC.SuppressFinalize((object)this);
+                GC.SuppressFinalize(this);
             }
         }
     }

@@ -14,8 +14,7 @@ namespace IOFAPI
 
         public override void DumpSystemConsole()
         {
-            string name = this.IOFName;
-            Console.WriteLine("{0,16} Name = {1}", (object)"IOFRetract:", (object)name);
+            Console.WriteLine("{0,16} Name = {1}", "IOFRetract:", this.IOFName);
         }
 
         /// <summary>

@@ -11,10 +11,7 @@ namespace IOFAPI
 
         public override void DumpSystemConsole()
         {
-            string stringOut;
-            string name = this.IOFName;
-            stringOut = $"StreamId = {(object)this.StreamId},";
-            Console.WriteLine("{0,16} {1,-16} Name = {2}", (object)"IOFStream:", (object)stringOut, (object)name);
+            Console.WriteLine("{0,16} {1,-16} Name = {2}", "IOFStream:", $"StreamId = {this.StreamId},", this.IOFName);
         }
     }
 }

@@ -660,9 +660,9 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe CncGaf.DbId2* AssignIdToBoth(CncGaf.DbId2* h, CncGaf.DbId2* n, CncGaf.DbId2* id)
 	{
-		ulong p = (ulong)(*(long*)id);
-		*(long*)h = (long)p;
-		*(long*)n = (long)p;
+		long p = *(long*)id;
+		*(long*)h = p;
+		*(long*)n = p;
 		return n;
 	}
 
